@@ -1,0 +1,74 @@
+using System;
+
+namespace AxGalnoTro
+{
+    public class _DValtatoOmniSpecEvents_EventCurrentWavelengthEvent
+    {
+        public double curWave;
+        public _DValtatoOmniSpecEvents_EventCurrentWavelengthEvent(Double curWave) { this.curWave = curWave; }
+    }
+
+    public class _DValtatoOmniSpecEvents_EventCurrentGratingEvent
+    {
+        public Int16 nGrating;
+        public _DValtatoOmniSpecEvents_EventCurrentGratingEvent(Int16 nGrating) { this.nGrating = nGrating; }
+    }
+
+    public class _DValtatoOmniSpecEvents_EventChangeFilterEvent
+    {
+        public bool isSuccess;
+        public Int16 filterNo;
+        public _DValtatoOmniSpecEvents_EventChangeFilterEvent(bool isSuccess, Int16 filterNo) { this.isSuccess = isSuccess; this.filterNo = filterNo; }
+    }
+
+    /// <summary>
+    /// ClassInterfaceType.None keeps COM from generating a class interface, so the COM event source
+    /// sees this object only through _DValtatoOmniSpecEvents, the events interface it implements.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class AxValtatoOmniSpecEventMulticaster : GalnoTro._DValtatoOmniSpecEvents
+    {
+
+        private AxGalnoTro.AxValtatoOmniSpec parent;
+
+        /// <summary>
+        /// Every callback dereferences parent, so it must be non-null before the component can fire
+        /// events.
+        /// </summary>
+        public AxValtatoOmniSpecEventMulticaster(AxGalnoTro.AxValtatoOmniSpec parent)
+        {
+            this.parent = parent;
+        }
+
+        /// <summary>
+        /// Called by the COM component when its wavelength changes. The value is wrapped in an
+        /// event-args object and re-raised with the parent control as sender, so handlers see the
+        /// Windows Forms control rather than this sink.
+        /// </summary>
+        public virtual void EventCurrentWavelength(double curWave)
+        {
+            AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentWavelengthEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentWavelengthEvent(curWave);
+            this.parent.RaiseOnEventCurrentWavelength(this.parent, e);
+        }
+
+        public virtual void EventCurrentGrating(short nGrating)
+        {
+            AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentGratingEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentGratingEvent(nGrating);
+            this.parent.RaiseOnEventCurrentGrating(this.parent, e);
+        }
+
+        /// <summary>
+        /// isSuccess and filterNo reach handlers unchanged; a failed change is reported, not
+        /// dropped.
+        /// </summary>
+        public virtual void EventChangeFilter(bool isSuccess, short filterNo)
+        {
+            AxGalnoTro._DValtatoOmniSpecEvents_EventChangeFilterEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventChangeFilterEvent(isSuccess, filterNo);
+            this.parent.RaiseOnEventChangeFilter(this.parent, e);
+        }
+    }
+
+    public delegate void _DValtatoOmniSpecEvents_EventChangeFilterEventHandler(object sender, _DValtatoOmniSpecEvents_EventChangeFilterEvent e);
+    public delegate void _DValtatoOmniSpecEvents_EventCurrentGratingEventHandler(object sender, _DValtatoOmniSpecEvents_EventCurrentGratingEvent e);
+    public delegate void _DValtatoOmniSpecEvents_EventCurrentWavelengthEventHandler(object sender, _DValtatoOmniSpecEvents_EventCurrentWavelengthEvent e);
+}
