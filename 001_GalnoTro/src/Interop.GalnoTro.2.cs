@@ -642,5 +642,11 @@ namespace GalnoTro {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DValtatoOmniSpecEvents_EventCurrentWavelengthEventHandler EventCurrentWavelength;
+        
+        public virtual extern event _DValtatoOmniSpecEvents_EventCurrentGratingEventHandler EventCurrentGrating;
+        
+        public virtual extern event _DValtatoOmniSpecEvents_EventChangeFilterEventHandler EventChangeFilter;
     }
 }

@@ -624,4 +624,15 @@ namespace GalnoTro
         [DispId(-552)]
         void AboutBox();
     }
+    
+    /// <summary>
+    /// Coclass interface a caller creates with new; the runtime creates ValtatoOmniSpecClass in
+    /// its place.
+    /// </summary>
+    [ComImport()]
+    [Guid("EC37DDE4-FD93-4283-9519-6E3CF8FF5A53")]
+    [CoClass(typeof(ValtatoOmniSpecClass))]
+    public interface ValtatoOmniSpec : _DValtatoOmniSpec, _DValtatoOmniSpecEvents_Event
+    {
+    }
 }

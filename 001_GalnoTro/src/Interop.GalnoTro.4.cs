@@ -35,6 +35,21 @@ namespace GalnoTro {
         void EventChangeFilter(bool IsSuccess, short FilterNo);
     }
     
+    /// <summary>
+    /// The events of _DValtatoOmniSpecEvents as .NET events. The runtime creates the provider named
+    /// here when a handler is added on the coclass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DValtatoOmniSpecEvents), typeof(_DValtatoOmniSpecEvents_EventProvider))]
+    public interface _DValtatoOmniSpecEvents_Event {
+        
+        event _DValtatoOmniSpecEvents_EventCurrentWavelengthEventHandler EventCurrentWavelength;
+        
+        event _DValtatoOmniSpecEvents_EventCurrentGratingEventHandler EventCurrentGrating;
+        
+        event _DValtatoOmniSpecEvents_EventChangeFilterEventHandler EventChangeFilter;
+    }
+    
     // 委托声明
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DValtatoOmniSpecEvents_EventCurrentWavelengthEventHandler(double curWave);

@@ -88,6 +88,14 @@ namespace GalnoTro
     }
 
     /// <summary>
+    /// Coclass interface returned by GetSumEquipment; it names SumEquipmentClass.
+    /// </summary>
+    [ComImport, Guid("4047C306-6ECC-4089-B65D-4A616C6D4430"), CoClass(typeof(SumEquipmentClass))]
+    public interface SumEquipment : ISumEquipment
+    {
+    }
+
+    /// <summary>
     /// Creatable coclass; each extern member must keep the same DispId as the matching
     /// ISumEquipment member.
     /// </summary>

@@ -304,6 +304,45 @@ namespace GalnoTro
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point. Dispose runs it
+        /// at once; a finalizer must not throw, so any exception is swallowed.
+        /// </summary>
+        ~_DValtatoOmniSpecEvents_EventProvider()
+        {
+            _DValtatoOmniSpecEvents_SinkHelper tmpSinkHelper;
+            int tmpEventSinkCount;
+            int index;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((this.m_ConnectionPoint != null))
+                {
+                    tmpEventSinkCount = this.m_aEventSinkHelpers.Count;
+                    index = 0;
+                    for (
+                        ; (index < tmpEventSinkCount); 
+                        index = (index + 1))
+                    {
+                        tmpSinkHelper = ((_DValtatoOmniSpecEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             // Reflection invokes Finalize through virtual dispatch, so this runs the type's own

@@ -2,6 +2,63 @@ using System;
 
 namespace AxGalnoTro
 {
+    /// <summary>
+    /// Hosts the component on a form. CreateSink connects a multicaster to the component, which
+    /// re-raises its events here; the component's methods are reached through GetOcx().
+    /// </summary>
+    [System.Windows.Forms.AxHost.ClsidAttribute("{e2debf4e-c8c1-413f-bd53-075ae3178514}")]
+    public class AxValtatoOmniSpec : System.Windows.Forms.AxHost
+    {
+        private AxValtatoOmniSpecEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        public AxValtatoOmniSpec() : base("e2debf4e-c8c1-413f-bd53-075ae3178514")
+        {
+        }
+
+        public event _DValtatoOmniSpecEvents_EventCurrentWavelengthEventHandler EventCurrentWavelength;
+
+        public event _DValtatoOmniSpecEvents_EventCurrentGratingEventHandler EventCurrentGrating;
+
+        public event _DValtatoOmniSpecEvents_EventChangeFilterEventHandler EventChangeFilter;
+
+        protected override void CreateSink()
+        {
+            this.eventMulticaster = new AxValtatoOmniSpecEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(GalnoTro._DValtatoOmniSpecEvents));
+        }
+
+        protected override void DetachSink()
+        {
+            this.cookie.Disconnect();
+        }
+
+        internal void RaiseOnEventCurrentWavelength(object sender, _DValtatoOmniSpecEvents_EventCurrentWavelengthEvent e)
+        {
+            if (this.EventCurrentWavelength != null)
+            {
+                this.EventCurrentWavelength(sender, e);
+            }
+        }
+
+        internal void RaiseOnEventCurrentGrating(object sender, _DValtatoOmniSpecEvents_EventCurrentGratingEvent e)
+        {
+            if (this.EventCurrentGrating != null)
+            {
+                this.EventCurrentGrating(sender, e);
+            }
+        }
+
+        internal void RaiseOnEventChangeFilter(object sender, _DValtatoOmniSpecEvents_EventChangeFilterEvent e)
+        {
+            if (this.EventChangeFilter != null)
+            {
+                this.EventChangeFilter(sender, e);
+            }
+        }
+    }
+
     public class _DValtatoOmniSpecEvents_EventCurrentWavelengthEvent
     {
         public double curWave;
