@@ -9,8 +9,6 @@ namespace AxGalnoTro
     [System.Windows.Forms.AxHost.ClsidAttribute("{e2debf4e-c8c1-413f-bd53-075ae3178514}")]
     public class AxValtatoOmniSpec : System.Windows.Forms.AxHost
     {
-        private AxValtatoOmniSpecEventMulticaster eventMulticaster;
-
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         public AxValtatoOmniSpec() : base("e2debf4e-c8c1-413f-bd53-075ae3178514")
@@ -25,8 +23,8 @@ namespace AxGalnoTro
 
         protected override void CreateSink()
         {
-            this.eventMulticaster = new AxValtatoOmniSpecEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(GalnoTro._DValtatoOmniSpecEvents));
+            AxValtatoOmniSpecEventMulticaster eventMulticaster = new AxValtatoOmniSpecEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(GalnoTro._DValtatoOmniSpecEvents));
         }
 
         protected override void DetachSink()
