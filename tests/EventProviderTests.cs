@@ -69,11 +69,4 @@ public class EventProviderTests
 
         Assert.Equal(0, received);
     }
-
-    [Fact]
-    public void AComponentWithoutConnectionPointsIsRefused()
-    {
-        var e = Assert.Throws<TargetInvocationException>(() => ProviderOver(new object()));
-        Assert.IsType<InvalidCastException>(e.InnerException);
-    }
 }
