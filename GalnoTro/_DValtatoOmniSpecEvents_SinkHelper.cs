@@ -26,32 +26,32 @@ namespace GalnoTro
         {
         }
 
-        public void EventCurrentWavelength(double a)
+        public void EventCurrentWavelength(double curWave)
         {
             // A notice that arrives while no handler is attached is dropped rather than raising a
             // NullReferenceException back into the component.
             if (this.m_EventCurrentWavelengthDelegate != null)
             {
-                this.m_EventCurrentWavelengthDelegate(a);
+                this.m_EventCurrentWavelengthDelegate(curWave);
             }
         }
 
-        public void EventCurrentGrating(short a)
+        public void EventCurrentGrating(short nGrating)
         {
             if (this.m_EventCurrentGratingDelegate != null)
             {
-                this.m_EventCurrentGratingDelegate(a);
+                this.m_EventCurrentGratingDelegate(nGrating);
             }
         }
 
         /// <summary>
         /// Both arguments are passed on unchanged; this code does not interpret them.
         /// </summary>
-        public void EventChangeFilter(bool a, short b)
+        public void EventChangeFilter(bool IsSuccess, short FilterNo)
         {
             if (this.m_EventChangeFilterDelegate != null)
             {
-                this.m_EventChangeFilterDelegate(a, b);
+                this.m_EventChangeFilterDelegate(IsSuccess, FilterNo);
             }
         }
     }
