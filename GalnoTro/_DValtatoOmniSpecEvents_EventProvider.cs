@@ -24,29 +24,10 @@ namespace GalnoTro
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint;
             System.Guid tmpIID;
-            // The byte table is the interface id passed to FindConnectionPoint, and it must match
-            // the source interface the component exposes.
-            tmpIID = new System.Guid(new byte[] {
-                27,
-                95,
-                163,
-                253,
-                119,
-                100,
-                104,
-                72,
-                131,
-                121,
-                222,
-                197,
-                204,
-                133,
-                251,
-                234});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            // FindConnectionPoint takes the id of the source interface the component exposes.
+            tmpIID = typeof(_DValtatoOmniSpecEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             // A fresh list starts with the new connection point, so every stored cookie belongs to
             // the point it was advised on.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -57,7 +38,6 @@ namespace GalnoTro
             add
             {
                 _DValtatoOmniSpecEvents_SinkHelper tmpSinkHelper;
-                int tmpCookie;
                 bool lockTaken = false;
                 try
                 {
@@ -72,12 +52,10 @@ namespace GalnoTro
                     // Every add advises a separate sink, even when the same delegate is added
                     // again. Each sink carries exactly one delegate and its own cookie.
                     tmpSinkHelper = new _DValtatoOmniSpecEvents_SinkHelper();
-                    tmpCookie = 0;
                     // If Advise throws, the sink is never added to the list, and the exception
-                    // reaches the caller after the lock is released.
-                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    // The cookie is kept so that remove can Unadvise this exact sink.
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    // reaches the caller after the lock is released. The cookie is kept so that
+                    // remove can Unadvise this exact sink.
+                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_EventCurrentWavelengthDelegate = value;
                     this.m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -153,7 +131,6 @@ namespace GalnoTro
             add
             {
                 _DValtatoOmniSpecEvents_SinkHelper tmpSinkHelper;
-                int tmpCookie;
                 bool lockTaken = false;
                 try
                 {
@@ -163,9 +140,7 @@ namespace GalnoTro
                         this.Init();
                     }
                     tmpSinkHelper = new _DValtatoOmniSpecEvents_SinkHelper();
-                    tmpCookie = 0;
-                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_EventCurrentGratingDelegate = value;
                     this.m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -227,7 +202,6 @@ namespace GalnoTro
             add
             {
                 _DValtatoOmniSpecEvents_SinkHelper tmpSinkHelper;
-                int tmpCookie;
                 bool lockTaken = false;
                 try
                 {
@@ -237,9 +211,7 @@ namespace GalnoTro
                         this.Init();
                     }
                     tmpSinkHelper = new _DValtatoOmniSpecEvents_SinkHelper();
-                    tmpCookie = 0;
-                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_EventChangeFilterDelegate = value;
                     this.m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
