@@ -23,8 +23,7 @@ namespace AxGalnoTro
 
         protected override void CreateSink()
         {
-            AxValtatoOmniSpecEventMulticaster eventMulticaster = new AxValtatoOmniSpecEventMulticaster(this);
-            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(GalnoTro._DValtatoOmniSpecEvents));
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), new AxValtatoOmniSpecEventMulticaster(this), typeof(GalnoTro._DValtatoOmniSpecEvents));
         }
 
         protected override void DetachSink()
@@ -102,14 +101,12 @@ namespace AxGalnoTro
         /// </summary>
         public virtual void EventCurrentWavelength(double curWave)
         {
-            AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentWavelengthEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentWavelengthEvent(curWave);
-            this.parent.RaiseOnEventCurrentWavelength(this.parent, e);
+            this.parent.RaiseOnEventCurrentWavelength(this.parent, new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentWavelengthEvent(curWave));
         }
 
         public virtual void EventCurrentGrating(short nGrating)
         {
-            AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentGratingEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentGratingEvent(nGrating);
-            this.parent.RaiseOnEventCurrentGrating(this.parent, e);
+            this.parent.RaiseOnEventCurrentGrating(this.parent, new AxGalnoTro._DValtatoOmniSpecEvents_EventCurrentGratingEvent(nGrating));
         }
 
         /// <summary>
@@ -118,8 +115,7 @@ namespace AxGalnoTro
         /// </summary>
         public virtual void EventChangeFilter(bool isSuccess, short filterNo)
         {
-            AxGalnoTro._DValtatoOmniSpecEvents_EventChangeFilterEvent e = new AxGalnoTro._DValtatoOmniSpecEvents_EventChangeFilterEvent(isSuccess, filterNo);
-            this.parent.RaiseOnEventChangeFilter(this.parent, e);
+            this.parent.RaiseOnEventChangeFilter(this.parent, new AxGalnoTro._DValtatoOmniSpecEvents_EventChangeFilterEvent(isSuccess, filterNo));
         }
     }
 

@@ -20,7 +20,7 @@ public class AxValtatoOmniSpecTests
         // AxHost's part, as CreateSink does it over the component.
         IConnectionPoint point;
         System.Guid iid = typeof(_DValtatoOmniSpecEvents).GUID;
-        ((IConnectionPointContainer)standIn).FindConnectionPoint(ref iid, out point);
+        standIn.FindConnectionPoint(ref iid, out point);
         int cookie;
         point.Advise(new AxValtatoOmniSpecEventMulticaster(control), out cookie);
 
